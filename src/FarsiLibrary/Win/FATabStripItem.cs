@@ -6,6 +6,13 @@ using System.Windows.Forms;
 namespace FarsiLibrary.Win
 {
     /// <summary>
+    /// Tab page of the tabstrip, carried by the tabstrip event arguments below
+    /// </summary>
+    public class FATabStripItem : Panel
+    {
+    }
+
+    /// <summary>
     /// Represent event arguments when tabstrip item is closing
     /// </summary>
     public class TabStripItemClosingEventArgs : EventArgs

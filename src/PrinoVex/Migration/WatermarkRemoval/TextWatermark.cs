@@ -175,7 +175,7 @@ namespace PrinoVex.Migration.WatermarkRemoval
         {
 
             m_objLogFile.Info("-------------- ---------RemoveOCContents-----------------------------");
-            PRStream stream;
+            PrStream stream;
             string strStream = null;
 
             PdfDictionary p;
@@ -194,7 +194,7 @@ namespace PrinoVex.Migration.WatermarkRemoval
                 try
                 {
                     p = p_objReader.GetPageN(i);
-                    contentArray = p.GetAsArray(PdfName.CONTENTS);
+                    contentArray = p.GetAsArray(PdfName.Contents);
                     //Get content of page
                     pdfContent = p_objReader.GetPageContent(i);
 
@@ -207,7 +207,7 @@ namespace PrinoVex.Migration.WatermarkRemoval
                         {
                             try
                             {
-                                stream = (PRStream)contentArray.GetAsStream(j);
+                                stream = (PrStream)contentArray.GetAsStream(j);
                                 strStream = System.Text.Encoding.ASCII.GetString(PdfReader.GetStreamBytes(stream));
                                 strSource = System.Text.Encoding.ASCII.GetString(pdfContent);
 
@@ -350,7 +350,7 @@ namespace PrinoVex.Migration.WatermarkRemoval
             m_objLogFile.Info("-------------- ---------RemoveBDCContents-----------------------------");
 
             PdfDictionary p;
-            PRStream stream;
+            PrStream stream;
             int n1;
             int n2;
             int n3;
@@ -370,7 +370,7 @@ namespace PrinoVex.Migration.WatermarkRemoval
                     pdfContent = p_objReader.GetPageContent(i);
                     count = p_objReader.NumberOfPages;
 
-                    stream = (PRStream)p.GetAsStream(PdfName.CONTENTS);
+                    stream = (PrStream)p.GetAsStream(PdfName.Contents);
 
                     if (stream != null)
                     {
@@ -590,7 +590,7 @@ namespace PrinoVex.Migration.WatermarkRemoval
                             state = new PdfGState();
                             state.FillOpacity = (79);
                             cb.SetGState(state);
-                            cb.SetColorFill(iTextSharp.text.BaseColor.GRAY);
+                            cb.SetColorFill(iTextSharp.text.BaseColor.Gray);
 
                             cb.BeginText();
 

@@ -26,7 +26,10 @@ namespace SelriVel.PDF.Tools
 
                 foreach (String strData in p_PDFList)
                 {
-                    getPathToSave(strData);
+                    if (f_objWatermark.OpenPDFReader(strData))
+                    {
+                        f_objWatermark.RemoveWatermark(getPathToSave(strData));
+                    }
                 }
 
             }
