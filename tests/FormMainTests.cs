@@ -43,6 +43,20 @@ namespace SelriVel.PDF.Tools.Tests
         }
 
         [Fact]
+        public void FileThatCouldNotBeWrittenIsListedSo()
+        {
+            string strFolder = Pdf.NewFolder();
+            string strPlain = Pdf.Make(strFolder, "plain.pdf", Pdf.Watermark);
+            Find<ListBox>("lstPDFFiles").Items.Add(strPlain);
+            Find<TextBox>("txtDestination").Text = Path.Combine(strFolder, "missing");
+
+            Find<Button>("btnNext").PerformClick();
+
+            Assert.True(Find<Panel>("pnl_step2").Visible);
+            Assert.Equal(strPlain + "  ->  could not be written", Find<ListBox>("lstResult").Items[0]);
+        }
+
+        [Fact]
         public void ProtectedFilesGoThroughThePasswordStepToTheResult()
         {
             string strFolder = Pdf.NewFolder();

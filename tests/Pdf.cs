@@ -65,7 +65,7 @@ namespace SelriVel.PDF.Tools.Tests
         internal static string PageText(string p_strFile, int p_page)
         {
             PdfReader objReader = new PdfReader(p_strFile);
-            string strText = Encoding.ASCII.GetString(objReader.GetPageContent(p_page));
+            string strText = Encoding.GetEncoding("ISO-8859-1").GetString(objReader.GetPageContent(p_page));
             objReader.Close();
             return strText;
         }

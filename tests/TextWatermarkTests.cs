@@ -40,12 +40,12 @@ namespace SelriVel.PDF.Tools.Tests
         [InlineData(true)]
         public void EveryPaginationBlockGoesFromSingleAndArrayContents(bool p_array)
         {
-            string strSource = Pdf.Make(m_strFolder, "in.pdf", Pdf.Watermark + "0 g\n" + Pdf.Watermark, 1, null, p_array);
+            string strSource = Pdf.Make(m_strFolder, "in.pdf", Pdf.Watermark + "0 g\n% caf\u00e9\n" + Pdf.Watermark, 1, null, p_array);
 
             string strText = Remove(strSource);
 
             Assert.DoesNotContain("Pagination", strText);
-            Assert.Contains("0 g", strText);
+            Assert.Contains("0 g\n% caf\u00e9\n", strText);
         }
 
         [Theory]
@@ -77,6 +77,16 @@ namespace SelriVel.PDF.Tools.Tests
 
             File.WriteAllText(Path.Combine(m_strFolder, "bad.pdf"), "not a pdf");
             Assert.False(new TextWatermark().OpenPDFReader(Path.Combine(m_strFolder, "bad.pdf")));
+        }
+
+        [Fact]
+        public void WatermarkedFileThatCannotBeWrittenIsReportedAsNotRemoved()
+        {
+            string strSource = Pdf.Make(m_strFolder, "in.pdf", Pdf.Watermark);
+            TextWatermark objWatermark = new TextWatermark();
+            objWatermark.OpenPDFReader(strSource);
+
+            Assert.False(objWatermark.RemoveWatermark(Path.Combine(m_strFolder, "missing", "out.pdf")));
         }
     }
 }

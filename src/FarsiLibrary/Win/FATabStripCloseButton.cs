@@ -67,7 +67,10 @@ namespace FarsiLibrary.Win
                 // stores whatever renderer it is given.
                 Color penColor = renderer.ColorTable.ButtonSelectedHighlight;
 
-                g.FillRectangle(new SolidBrush(penColor), crossRect);
+                using (SolidBrush b = new SolidBrush(penColor))
+                {
+                    g.FillRectangle(b, crossRect);
+                }
 
                 Rectangle r1 = crossRect;
                 // DrawRectangle draws one pixel past the given width and height. Shrinking by one

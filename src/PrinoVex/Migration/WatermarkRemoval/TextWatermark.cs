@@ -19,8 +19,8 @@ namespace PrinoVex.Migration.WatermarkRemoval
         public static log4net.ILog m_objLogFile = log4net.LogManager.GetLogger("TextWatermark class");
 
         /// <summary>
-        /// Either removal pass sets this once it rewrites a stream. Only the constructor sets it
-        /// back to false, so a reused instance keeps its last true.
+        /// Either removal pass sets this once it rewrites a stream. RemoveWatermark sets it back
+        /// to false at its start, so each file is reported on its own.
         /// </summary>
         public bool m_isRemoved;
 
@@ -80,9 +80,9 @@ namespace PrinoVex.Migration.WatermarkRemoval
             byte[] ownerPassword;
             try
             {
-                 // ASCII encoding turns every non-ASCII character into '?'. A null password throws
-                 // here, is caught, and the method returns false.
-                 ownerPassword = System.Text.Encoding.ASCII.GetBytes(p_password);
+                 // Latin-1 keeps each accented character as its one byte, as PDF passwords are
+                 // kept. A null password throws here, is caught, and the method returns false.
+                 ownerPassword = System.Text.Encoding.GetEncoding("ISO-8859-1").GetBytes(p_password);
                 m_objReader = new PdfReader(p_sourceFile, ownerPassword);
                 m_sourcePDF = p_sourceFile;
                 isSuccess = true;
@@ -102,9 +102,9 @@ namespace PrinoVex.Migration.WatermarkRemoval
         public bool RemoveWatermark(string p_destionationFile)
         {
             // Works on m_objReader, so an OpenPDFReader overload must have succeeded first. With a
-            // null reader the first pass throws, the error is logged, and the current m_isRemoved
-            // is returned.
+            // null reader the first pass throws, the error is logged, and false is returned.
             PdfReader objReader;
+            m_isRemoved = false;
 
             try
             {
@@ -136,9 +136,9 @@ namespace PrinoVex.Migration.WatermarkRemoval
             {
                 m_objLogFile.Error("TextWatermark class -> RemoveTextWatermark() : " + e.Message);
                 m_objLogFile.Error("Stack Strace :: " + e.StackTrace);
+                m_isRemoved = false;
             }
-            // Reports only whether some stream was edited, not whether the output file was
-            // written.
+            // True only when some stream was edited and the output file was written.
             return m_isRemoved;
         }
 
@@ -167,9 +167,9 @@ namespace PrinoVex.Migration.WatermarkRemoval
             return passwordFlag;
         }
         /// <summary>
-        /// Handles pages whose /Contents is an array. Each stream is read as ASCII text, edited as
-        /// a string, and stored back with SetData. Failures are caught per stream and per page, so
-        /// one bad stream or page does not stop the rest.
+        /// Handles pages whose /Contents is an array. Each stream is read as Latin-1 text, one
+        /// character a byte, edited as a string, and stored back with SetData. Failures are
+        /// caught per stream and per page, so one bad stream or page does not stop the rest.
         /// </summary>
         private PdfReader RemoveContents_Array(PdfReader p_objReader)
         {
@@ -208,7 +208,7 @@ namespace PrinoVex.Migration.WatermarkRemoval
                             try
                             {
                                 stream = (PrStream)contentArray.GetAsStream(j);
-                                strStream = System.Text.Encoding.ASCII.GetString(PdfReader.GetStreamBytes(stream));
+                                strStream = System.Text.Encoding.GetEncoding("ISO-8859-1").GetString(PdfReader.GetStreamBytes(stream));
                                 strSource = System.Text.Encoding.ASCII.GetString(pdfContent);
 
                                 // The test also admits streams with /OC or a Tm text run. Only the
@@ -238,7 +238,7 @@ namespace PrinoVex.Migration.WatermarkRemoval
                                                 string str = strStream.Substring(x, y);
                                                 strStream = strStream.Remove(x, y);
 
-                                                pdfContent = System.Text.Encoding.ASCII.GetBytes(strStream);
+                                                pdfContent = System.Text.Encoding.GetEncoding("ISO-8859-1").GetBytes(strStream);
                                                 // Data is stored after every removal. A later
                                                 // exception keeps the removals already made.
                                                 stream.SetData(pdfContent);
@@ -286,7 +286,7 @@ namespace PrinoVex.Migration.WatermarkRemoval
                                         strStream = strStream + "  " + strSecondPart;
 
 
-                                        pdfContent = System.Text.Encoding.ASCII.GetBytes(strStream);
+                                        pdfContent = System.Text.Encoding.GetEncoding("ISO-8859-1").GetBytes(strStream);
 
                                         stream.SetData(pdfContent);
                                         m_isRemoved = true;
@@ -374,7 +374,7 @@ namespace PrinoVex.Migration.WatermarkRemoval
 
                     if (stream != null)
                     {
-                        strStream = System.Text.Encoding.ASCII.GetString(PdfReader.GetStreamBytes(stream));
+                        strStream = System.Text.Encoding.GetEncoding("ISO-8859-1").GetString(PdfReader.GetStreamBytes(stream));
                         
                             // Same BBox rewrite as in the array pass. It writes a zero rectangle
                             // ahead of the first "re\nW" text.
@@ -398,7 +398,7 @@ namespace PrinoVex.Migration.WatermarkRemoval
                                     strStream += strReplace;
                                     strStream = strStream + "  " + strSecondPart;
 
-                                    pdfContent = System.Text.Encoding.ASCII.GetBytes(strStream);
+                                    pdfContent = System.Text.Encoding.GetEncoding("ISO-8859-1").GetBytes(strStream);
 
                                     stream.SetData(pdfContent);
                                     m_isRemoved = true;
@@ -432,7 +432,7 @@ namespace PrinoVex.Migration.WatermarkRemoval
                                 string str = strStream.Substring(n1, n3);
                                 strStream = strStream.Remove(n1, n3);
 
-                                pdfContent = System.Text.Encoding.ASCII.GetBytes(strStream);
+                                pdfContent = System.Text.Encoding.GetEncoding("ISO-8859-1").GetBytes(strStream);
                                 stream.SetData(pdfContent);
                                 m_isRemoved = true;
                             }
@@ -608,6 +608,7 @@ namespace PrinoVex.Migration.WatermarkRemoval
                             }
 
                             cb.EndText();
+                            cb.RestoreState();
 
                         }
                         catch (Exception e)
@@ -634,6 +635,7 @@ namespace PrinoVex.Migration.WatermarkRemoval
             {
                 m_objLogFile.Error("TextWatermark class -> WritePdf() : " + e.Message);
                 m_objLogFile.Error("Stack Strace :: " + e.StackTrace);
+                throw;
             }
 
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.IO;
 using System.Windows.Forms;
 using SelriVel.PDF.Tools.Common;
 using PrinoVex.Gadgets;
@@ -169,6 +170,12 @@ namespace SelriVel.PDF.Tools
                         {
                             strResult = "could not be opened";
                         }
+                    }
+                    // RemoveWatermark gives false for a file without watermarks too, so the folder
+                    // tells whether the copy was written.
+                    if (strResult == objOperation.getPathToSave(strFile) && !File.Exists(strResult))
+                    {
+                        strResult = "could not be written";
                     }
                     lstResult.Items.Add(strFile + "  ->  " + strResult);
                 }

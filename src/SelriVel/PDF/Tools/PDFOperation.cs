@@ -33,9 +33,9 @@ namespace SelriVel.PDF.Tools
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                Common.ExceptionLogger.LogError("PDFOperation", "processPdf", ex);
             }
 
            

@@ -133,7 +133,7 @@ namespace SelriVel.PDF.Tools
         private bool getPasswords()
         {
             bool retValue = false;
-            // Cleared first so a repeated Next does not hit a duplicate key on Add.
+            // Cleared first so a repeated Next starts from an empty table.
             m_objPasswrdTable.Clear();
             try
             {
@@ -143,9 +143,9 @@ namespace SelriVel.PDF.Tools
                     {
                         string strKey = dataGridViewPasswrd.Rows[count].Cells[0].Value.ToString();
                         string strPassword = dataGridViewPasswrd.Rows[count].Cells[1].Value.ToString();
-                        // File names are the keys, so two rows with the same name throw here; the
-                        // catch logs it and returns whatever retValue held last.
-                        m_objPasswrdTable.Add(strKey, strPassword);
+                        // File names are the keys; of two rows with the same name, the later
+                        // password is kept and the rows after them are still read.
+                        m_objPasswrdTable[strKey] = strPassword;
                         retValue = true;
                     }
                     else
