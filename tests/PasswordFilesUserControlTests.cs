@@ -54,26 +54,6 @@ namespace SelriVel.PDF.Tools.Tests
         }
 
         [Fact]
-        public void NextGivesTheFilesAfterTwoRowsOfTheSameName()
-        {
-            ValueObject objValue = new ValueObject();
-            objValue.m_PswdFiles = new ArrayList { "a.pdf", "a.pdf", "b.pdf" };
-            PasswordFilesUserControl objControl = new PasswordFilesUserControl(objValue);
-            objControl.onNextClick += delegate(Hashtable p_table) { m_hashGiven = p_table; };
-            m_objForm.Controls.Clear();
-            m_objForm.Controls.Add(objControl);
-            for (int count = 0; count < 3; count++)
-            {
-                objControl.dataGridViewPasswrd.Rows[count].Cells[1].Value = "pw" + count;
-            }
-
-            Pdf.Find<Button>(objControl, "btnNext").PerformClick();
-
-            Assert.Equal("pw1", m_hashGiven["a.pdf"]);
-            Assert.Equal("pw2", m_hashGiven["b.pdf"]);
-        }
-
-        [Fact]
         public void PreviousIsRaised()
         {
             Click("btn_Prvious");

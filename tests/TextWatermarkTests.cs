@@ -65,7 +65,7 @@ namespace SelriVel.PDF.Tools.Tests
         }
 
         [Fact]
-        public void FileWithoutWatermarkIsStillWrittenAndUnreadableFileIsRefused()
+        public void FileWithoutWatermarkIsStillWrittenAndUnreadableOrUnwritableFileIsRefused()
         {
             string strSource = Pdf.Make(m_strFolder, "clean.pdf", "0 g\n");
             string strOutput = Path.Combine(m_strFolder, "out.pdf");
@@ -77,15 +77,8 @@ namespace SelriVel.PDF.Tools.Tests
 
             File.WriteAllText(Path.Combine(m_strFolder, "bad.pdf"), "not a pdf");
             Assert.False(new TextWatermark().OpenPDFReader(Path.Combine(m_strFolder, "bad.pdf")));
-        }
 
-        [Fact]
-        public void WatermarkedFileThatCannotBeWrittenIsReportedAsNotRemoved()
-        {
-            string strSource = Pdf.Make(m_strFolder, "in.pdf", Pdf.Watermark);
-            TextWatermark objWatermark = new TextWatermark();
-            objWatermark.OpenPDFReader(strSource);
-
+            objWatermark.OpenPDFReader(Pdf.Make(m_strFolder, "in.pdf", Pdf.Watermark));
             Assert.False(objWatermark.RemoveWatermark(Path.Combine(m_strFolder, "missing", "out.pdf")));
         }
     }
