@@ -19,6 +19,12 @@ namespace PrinoVex.Migration.WatermarkRemoval
         public static log4net.ILog m_objLogFile = log4net.LogManager.GetLogger("TextWatermark class");
 
         /// <summary>
+        /// Page streams and passwords are read and written with it: one character a byte, so every
+        /// byte comes back as it was.
+        /// </summary>
+        private static readonly Encoding m_objLatin1 = Encoding.GetEncoding("ISO-8859-1");
+
+        /// <summary>
         /// Either removal pass sets this once it rewrites a stream. RemoveWatermark sets it back
         /// to false at its start, so each file is reported on its own.
         /// </summary>
@@ -82,7 +88,7 @@ namespace PrinoVex.Migration.WatermarkRemoval
             {
                  // Latin-1 keeps each accented character as its one byte, as PDF passwords are
                  // kept. A null password throws here, is caught, and the method returns false.
-                 ownerPassword = System.Text.Encoding.GetEncoding("ISO-8859-1").GetBytes(p_password);
+                 ownerPassword = m_objLatin1.GetBytes(p_password);
                 m_objReader = new PdfReader(p_sourceFile, ownerPassword);
                 m_sourcePDF = p_sourceFile;
                 isSuccess = true;
@@ -208,7 +214,7 @@ namespace PrinoVex.Migration.WatermarkRemoval
                             try
                             {
                                 stream = (PrStream)contentArray.GetAsStream(j);
-                                strStream = System.Text.Encoding.GetEncoding("ISO-8859-1").GetString(PdfReader.GetStreamBytes(stream));
+                                strStream = m_objLatin1.GetString(PdfReader.GetStreamBytes(stream));
                                 strSource = System.Text.Encoding.ASCII.GetString(pdfContent);
 
                                 // The test also admits streams with /OC or a Tm text run. Only the
@@ -238,7 +244,7 @@ namespace PrinoVex.Migration.WatermarkRemoval
                                                 string str = strStream.Substring(x, y);
                                                 strStream = strStream.Remove(x, y);
 
-                                                pdfContent = System.Text.Encoding.GetEncoding("ISO-8859-1").GetBytes(strStream);
+                                                pdfContent = m_objLatin1.GetBytes(strStream);
                                                 // Data is stored after every removal. A later
                                                 // exception keeps the removals already made.
                                                 stream.SetData(pdfContent);
@@ -286,7 +292,7 @@ namespace PrinoVex.Migration.WatermarkRemoval
                                         strStream = strStream + "  " + strSecondPart;
 
 
-                                        pdfContent = System.Text.Encoding.GetEncoding("ISO-8859-1").GetBytes(strStream);
+                                        pdfContent = m_objLatin1.GetBytes(strStream);
 
                                         stream.SetData(pdfContent);
                                         m_isRemoved = true;
@@ -374,7 +380,7 @@ namespace PrinoVex.Migration.WatermarkRemoval
 
                     if (stream != null)
                     {
-                        strStream = System.Text.Encoding.GetEncoding("ISO-8859-1").GetString(PdfReader.GetStreamBytes(stream));
+                        strStream = m_objLatin1.GetString(PdfReader.GetStreamBytes(stream));
                         
                             // Same BBox rewrite as in the array pass. It writes a zero rectangle
                             // ahead of the first "re\nW" text.
@@ -398,7 +404,7 @@ namespace PrinoVex.Migration.WatermarkRemoval
                                     strStream += strReplace;
                                     strStream = strStream + "  " + strSecondPart;
 
-                                    pdfContent = System.Text.Encoding.GetEncoding("ISO-8859-1").GetBytes(strStream);
+                                    pdfContent = m_objLatin1.GetBytes(strStream);
 
                                     stream.SetData(pdfContent);
                                     m_isRemoved = true;
@@ -432,7 +438,7 @@ namespace PrinoVex.Migration.WatermarkRemoval
                                 string str = strStream.Substring(n1, n3);
                                 strStream = strStream.Remove(n1, n3);
 
-                                pdfContent = System.Text.Encoding.GetEncoding("ISO-8859-1").GetBytes(strStream);
+                                pdfContent = m_objLatin1.GetBytes(strStream);
                                 stream.SetData(pdfContent);
                                 m_isRemoved = true;
                             }

@@ -159,12 +159,13 @@ namespace SelriVel.PDF.Tools
                 lstResult.Items.Clear();
                 foreach (string strFile in m_objValue.m_PDFList)
                 {
-                    string strResult = objOperation.getPathToSave(strFile);
+                    string strPath = objOperation.getPathToSave(strFile);
+                    string strResult = strPath;
                     if (m_objValue.m_PswdFiles.Contains(strFile))
                     {
                         if (objWatermark.OpenPDFReader(strFile, (string)m_objValue.m_hashPassword[strFile]))
                         {
-                            objWatermark.RemoveWatermark(strResult);
+                            objWatermark.RemoveWatermark(strPath);
                         }
                         else
                         {
@@ -173,7 +174,7 @@ namespace SelriVel.PDF.Tools
                     }
                     // RemoveWatermark gives false for a file without watermarks too, so the folder
                     // tells whether the copy was written.
-                    if (strResult == objOperation.getPathToSave(strFile) && !File.Exists(strResult))
+                    if (strResult == strPath && !File.Exists(strPath))
                     {
                         strResult = "could not be written";
                     }
