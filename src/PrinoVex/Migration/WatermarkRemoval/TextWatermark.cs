@@ -1,4 +1,3 @@
-using PrinoVex.Migration.WatermarkRemoval;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -192,7 +191,6 @@ namespace PrinoVex.Migration.WatermarkRemoval
             string strResource;
 
             byte[] pdfContent;
-            string strSource;
 
 
             for (int i = 1; i <= p_objReader.NumberOfPages; i++)
@@ -204,7 +202,6 @@ namespace PrinoVex.Migration.WatermarkRemoval
                     //Get content of page
                     pdfContent = p_objReader.GetPageContent(i);
 
-                   string content = System.Text.Encoding.ASCII.GetString(pdfContent);
                     if (contentArray != null)
                     {
 
@@ -215,7 +212,6 @@ namespace PrinoVex.Migration.WatermarkRemoval
                             {
                                 stream = (PrStream)contentArray.GetAsStream(j);
                                 strStream = m_objLatin1.GetString(PdfReader.GetStreamBytes(stream));
-                                strSource = System.Text.Encoding.ASCII.GetString(pdfContent);
 
                                 // The test also admits streams with /OC or a Tm text run. Only the
                                 // Pagination artifact form is removed inside this block.
@@ -241,7 +237,6 @@ namespace PrinoVex.Migration.WatermarkRemoval
 
 
                                                 y += strResource.Length;
-                                                string str = strStream.Substring(x, y);
                                                 strStream = strStream.Remove(x, y);
 
                                                 pdfContent = m_objLatin1.GetBytes(strStream);
@@ -392,7 +387,6 @@ namespace PrinoVex.Migration.WatermarkRemoval
                                     int index1 = strStream.IndexOf("/Artifact <</BBox ");
                                     string strFirstpart = strStream.Substring(index1);
 
-                                    string strSecondPart1 = "Do\nQ\nEMC";
 
                                     int lastindex = strStream.IndexOf("re\nW");
 
@@ -435,7 +429,6 @@ namespace PrinoVex.Migration.WatermarkRemoval
 
 
                                 n3 += strResource.Length;
-                                string str = strStream.Substring(n1, n3);
                                 strStream = strStream.Remove(n1, n3);
 
                                 pdfContent = m_objLatin1.GetBytes(strStream);
