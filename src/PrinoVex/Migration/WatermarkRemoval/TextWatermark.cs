@@ -183,12 +183,12 @@ namespace PrinoVex.Migration.WatermarkRemoval
             PrStream stream;
             string strStream = null;
 
-            PdfDictionary p;
+            PdfDictionary page;
             PdfArray contentArray;
-            int x;
-            int y;
+            int start;
+            int length;
 
-            string strResource;
+            string strTerminator;
 
             byte[] pdfContent;
 
@@ -197,8 +197,8 @@ namespace PrinoVex.Migration.WatermarkRemoval
             {
                 try
                 {
-                    p = p_objReader.GetPageN(i);
-                    contentArray = p.GetAsArray(PdfName.Contents);
+                    page = p_objReader.GetPageN(i);
+                    contentArray = page.GetAsArray(PdfName.Contents);
                     //Get content of page
                     pdfContent = p_objReader.GetPageContent(i);
 
@@ -224,20 +224,20 @@ namespace PrinoVex.Migration.WatermarkRemoval
                                             // Each round removes the first artifact, from its
                                             // "/Artifact" marker through the next "Do\nQ\nEMC"
                                             // inclusive, and repeats until no marker is left.
-                                            // Example: marker at 100 and terminator at 160 give y
+                                            // Example: marker at 100 and terminator at 160 give length
                                             // = 60 + 8 = 68, so characters 100 to 167 are removed.
                                             // If no terminator follows, the length goes negative
                                             // and Remove throws. The catch below logs it.
                                             while(strStream.Contains("Artifact <</Subtype /Watermark /Type /Pagination >>BDC"))
                                             {
-                                                strResource = "Do\nQ\nEMC";
-                                                 x = strStream.IndexOf("/Artifact <</Subtype /Watermark /Type /Pagination >>BDC");
-                                                int s = strStream.IndexOf(strResource, x);
-                                                 y = s - x;
+                                                strTerminator = "Do\nQ\nEMC";
+                                                 start = strStream.IndexOf("/Artifact <</Subtype /Watermark /Type /Pagination >>BDC");
+                                                int end = strStream.IndexOf(strTerminator, start);
+                                                 length = end - start;
 
 
-                                                y += strResource.Length;
-                                                strStream = strStream.Remove(x, y);
+                                                length += strTerminator.Length;
+                                                strStream = strStream.Remove(start, length);
 
                                                 pdfContent = m_objLatin1.GetBytes(strStream);
                                                 // Data is stored after every removal. A later
@@ -350,13 +350,13 @@ namespace PrinoVex.Migration.WatermarkRemoval
 
             m_objLogFile.Info("-------------- ---------RemoveBDCContents-----------------------------");
 
-            PdfDictionary p;
+            PdfDictionary page;
             PrStream stream;
-            int n1;
-            int n2;
-            int n3;
+            int start;
+            int end;
+            int length;
             string strStream;
-            string strResource;
+            string strTerminator;
             byte[] pdfContent;
 
             int count;
@@ -367,11 +367,11 @@ namespace PrinoVex.Migration.WatermarkRemoval
             {
                 try
                 {
-                    p = p_objReader.GetPageN(i);
+                    page = p_objReader.GetPageN(i);
                     pdfContent = p_objReader.GetPageContent(i);
                     count = p_objReader.NumberOfPages;
 
-                    stream = (PrStream)p.GetAsStream(PdfName.Contents);
+                    stream = (PrStream)page.GetAsStream(PdfName.Contents);
 
                     if (stream != null)
                     {
@@ -422,14 +422,14 @@ namespace PrinoVex.Migration.WatermarkRemoval
                         {
                             while (strStream.Contains("Artifact <</Subtype /Watermark /Type /Pagination >>BDC"))
                             {
-                                strResource = "Do\nQ\nEMC";
-                                 n1 = strStream.IndexOf("/Artifact <</Subtype /Watermark /Type /Pagination >>BDC");
-                                n2 = strStream.IndexOf(strResource, n1);
-                                 n3 = n2 - n1;
+                                strTerminator = "Do\nQ\nEMC";
+                                 start = strStream.IndexOf("/Artifact <</Subtype /Watermark /Type /Pagination >>BDC");
+                                end = strStream.IndexOf(strTerminator, start);
+                                 length = end - start;
 
 
-                                n3 += strResource.Length;
-                                strStream = strStream.Remove(n1, n3);
+                                length += strTerminator.Length;
+                                strStream = strStream.Remove(start, length);
 
                                 pdfContent = m_objLatin1.GetBytes(strStream);
                                 stream.SetData(pdfContent);
@@ -545,7 +545,7 @@ namespace PrinoVex.Migration.WatermarkRemoval
 
             int i;
             //Get the rectangle for the source page
-       iTextSharp.text.Rectangle rect1;
+       iTextSharp.text.Rectangle pageSize;
 
             PdfGState state;
             try
@@ -573,7 +573,7 @@ namespace PrinoVex.Migration.WatermarkRemoval
                         try
                         {
                             //Getting the page size
-                            rect1 = p_objReader.GetPageSizeWithRotation(i);
+                            pageSize = p_objReader.GetPageSizeWithRotation(i);
                             //Getting the over content
                             PdfContentByte cb = objStamper.GetOverContent(i);
 
@@ -601,8 +601,8 @@ namespace PrinoVex.Migration.WatermarkRemoval
                                 // rotated page size, turned 41 degrees. For a 595 × 842 page that
                                 // is (297.5, 421).
                                 cb.ShowTextAligned(1, "PrinoVex PDF Watermark Remover",
-                                                rect1.Width / 2f,
-                                                rect1.Height / 2f, 41);
+                                                pageSize.Width / 2f,
+                                                pageSize.Height / 2f, 41);
 
                             }
 
