@@ -597,10 +597,9 @@ namespace PrinoVex.Migration.WatermarkRemoval
                             // block is opened and closed on every page either way.
                             if (!PrinoVex.Gadgets.Util.IsFullVersion())
                             {
-                                // Alignment 1 means centred. The notice sits at the centre of the
-                                // rotated page size, turned 41 degrees. For a 595 × 842 page that
-                                // is (297.5, 421).
-                                cb.ShowTextAligned(1, "PrinoVex PDF Watermark Remover",
+                                // The notice is centred on the centre of the rotated page size,
+                                // turned 41 degrees. For a 595 × 842 page that is (297.5, 421).
+                                cb.ShowTextAligned(PdfContentByte.ALIGN_CENTER, "PrinoVex PDF Watermark Remover",
                                                 pageSize.Width / 2f,
                                                 pageSize.Height / 2f, 41);
 
