@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using PrinoVex;
 using PrinoVex.Migration.WatermarkRemoval;
 using System.IO;
 namespace SelriVel.PDF.Tools
@@ -8,10 +7,10 @@ namespace SelriVel.PDF.Tools
     class PDFOperation
     {
         String m_strDestionation;
-        PrinoVex.Migration.WatermarkRemoval.TextWatermark f_objWatermark;
+        TextWatermark f_objWatermark;
         public PDFOperation()
         {
-            f_objWatermark = new PrinoVex.Migration.WatermarkRemoval.TextWatermark();
+            f_objWatermark = new TextWatermark();
 
         }
 
