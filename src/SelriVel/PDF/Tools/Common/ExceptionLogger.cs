@@ -53,9 +53,9 @@ namespace SelriVel.PDF.Tools.Common
                 // threshold lets only errors through.
                 m_objLogFile.Error("Debug -> " + p_DebugInfo);
             }
-            catch (Exception exExLogDebug)
+            catch (Exception exLogDebug)
             {
-                ExceptionLogger.LogError("ExceptionLogger", "LogDebug", exExLogDebug);
+                ExceptionLogger.LogError("ExceptionLogger", "LogDebug", exLogDebug);
             }
         }
 
