@@ -587,7 +587,7 @@ namespace PrinoVex.Migration.WatermarkRemoval
 
                             //creating Graphic state for opacity
                             state = new PdfGState();
-                            state.FillOpacity = (79);
+                            state.FillOpacity = 79;
                             cb.SetGState(state);
                             cb.SetColorFill(iTextSharp.text.BaseColor.Gray);
 
