@@ -224,8 +224,8 @@ namespace PrinoVex.Migration.WatermarkRemoval
                                             // Each round removes the first artifact, from its
                                             // "/Artifact" marker through the next "Do\nQ\nEMC"
                                             // inclusive, and repeats until no marker is left.
-                                            // Example: marker at 100 and terminator at 160 give length
-                                            // = 60 + 8 = 68, so characters 100 to 167 are removed.
+                                            // Example: marker at 100 and terminator at 160 give a
+                                            // length of 60 + 8 = 68, so characters 100 to 167 are removed.
                                             // If no terminator follows, the length goes negative
                                             // and Remove throws. The catch below logs it.
                                             while(strStream.Contains("Artifact <</Subtype /Watermark /Type /Pagination >>BDC"))
